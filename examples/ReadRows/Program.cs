@@ -12,7 +12,7 @@ namespace ReadRows
         public static int Main(string[] args)
         {
             var baslik = new PoliceBaslik();
-            var names = new string[args.Length];
+            var properties = new System.Reflection.PropertyInfo[args.Length];
             for (int i = 0; i < args.Length; i++)
             {
                 string[] pair = args[i].Split('=', 2);
@@ -23,17 +23,17 @@ namespace ReadRows
                     return 1;
                 }
                 property.SetValue(baslik, column);
-                names[i] = pair[0];
+                properties[i] = property;
             }
 
             string line;
             while ((line = Console.ReadLine()) != null)
             {
                 string[] fields = line.Split(';');
-                foreach (string name in names)
+                foreach (var property in properties)
                 {
-                    int column = (int)typeof(PoliceBaslik).GetProperty(name).GetValue(baslik);
-                    Console.WriteLine(name + ": " + (column >= 0 && column < fields.Length ? fields[column] : ""));
+                    int column = (int)property.GetValue(baslik);
+                    Console.WriteLine(property.Name + ": " + (column >= 0 && column < fields.Length ? fields[column] : ""));
                 }
             }
             return 0;
